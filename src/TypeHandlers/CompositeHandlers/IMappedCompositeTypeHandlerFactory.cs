@@ -1,0 +1,10 @@
+namespace Npgsql.TypeHandlers.CompositeHandlers
+{
+    /// <summary>
+    /// Factory for composite handlers; exposes how member names become database names.
+    /// </summary>
+    public interface IMappedCompositeTypeHandlerFactory
+    {
+        INpgsqlNameTranslator NameTranslator { get; }
+    }
+}
