@@ -5,6 +5,13 @@ using Npgsql.BackendMessages;
 
 namespace Npgsql.Internal.TypeHandling;
 
+/// <summary>
+/// The base class of type handlers.
+/// </summary>
+public abstract class NpgsqlTypeHandler
+{
+}
+
 #region Generic value and io delegates for the optimized conversion path
 
 /// <summary>

@@ -1,0 +1,8 @@
+namespace Npgsql.Internal;
+
+/// <summary>
+/// The buffer that handlers read values from.
+/// </summary>
+public class NpgsqlReadBuffer
+{
+}
